@@ -9,7 +9,7 @@ namespace ExcelReportData
 	/// </summary>
 	[ProgId("ExcelReportData.Connect_10_3_7_12"), GuidAttribute("88646508-33CB-D666-919D-C63EA3C9EAAC")]
 
-    public class Connect:Extensibility.IDTExtensibility2
+    public class Connect:Extensibility.IDTExtensibility2, IGate
     {
         private object applicationObject;
         private object addInInstance;

@@ -42,4 +42,18 @@ namespace ExcelReportData
 		public string[] sDefaultDataname;
 		public int dataTypeMaxCount;
 	}
+	/// <summary>
+	/// One configured command name (a member of ExcelReport.cfg) and the data type it reads.
+	/// </summary>
+	public struct memberConfigStruct
+	{
+		public string dataName;
+		public string sDataTitle;
+		public string sMainDataTypeBuf;
+		public string dsnName;
+		public string noneDataString;
+		public string sDateColumnName;
+		public string sMilliSecondColumnName;
+		public int nTimeFormat;
+	}
 }

@@ -7,7 +7,6 @@ namespace ExcelReportData
    using System.Data;
    using System.Data.SqlClient;
    using AutoLib;
-   using DbUtil;
 
    ///////////////////////////////////////////////////////////
    /// <summary>

@@ -1,0 +1,113 @@
+using System;
+using NetTools;
+
+namespace ExcelReportData
+{
+	/// <summary>
+	/// What every run_ class is handed by BasicRptTool: the member, the type number within its
+	/// group, the field count (the name included), the cell asked for and the parsed fields. It
+	/// also reads the time fields: a single unit "sort,curr,up" and a range
+	/// "sort,startCurr,endCurr,startUp,endUp".
+	/// </summary>
+	public class run_DataBase
+	{
+		protected memberConfigStruct member;
+		protected int num;
+		protected int nElementNum;
+		protected int nColumn;
+		protected int nRow;
+		protected string[] sFieldData;
+
+		public run_DataBase(memberConfigStruct member, int num, int nElementNum, int nColumn, int nRow, string[] sFieldData)
+		{
+			this.member = member;
+			this.num = num;
+			this.nElementNum = nElementNum;
+			this.nColumn = nColumn;
+			this.nRow = nRow;
+			this.sFieldData = sFieldData;
+		}
+
+		// 필드 pos 가 명령어에 입력되어 있는지 체크한다.
+		protected bool isFieldExist(int pos)
+		{
+			return pos < nElementNum;
+		}
+
+		// sel 필드가 0 이면 현재 시간, 아니면 자료 날짜를 기준으로 한다.
+		protected DateTime getBasicDateTime(int selPos)
+		{
+			if ( isFieldExist(selPos) && sFieldData[selPos].Trim() == "0" )
+				return DateTime.Now;
+			return BasicRptTool.reportConfig.dt;
+		}
+
+		// 시간 단위 count 개를 더한다.
+		protected static DateTime addTimeUnit(DateTime dt, int dataTypeSort, int count)
+		{
+			switch ( (BasicRptTool.eTimeRangeType)dataTypeSort ) {
+				case BasicRptTool.eTimeRangeType.MIN:	return dt.AddMinutes(count);
+				case BasicRptTool.eTimeRangeType.HOUR:	return dt.AddHours(count);
+				case BasicRptTool.eTimeRangeType.DAY:	return dt.AddDays(count);
+				default:								return dt.AddMonths(count);
+			}
+		}
+
+		// 시간 구분 필드를 읽는다. MI, HH, DD, MM 만 자료가 있다.
+		protected int getTimeSortField(int pos)
+		{
+			int index = 0;
+			if ( !isFieldExist(pos) || sFieldData[pos].Length < 2 ) return -1;
+			int sort = BasicRptTool.getReadDataSortType(sFieldData[pos], ref index);
+			if ( sort > (int)BasicRptTool.eTimeRangeType.MONTH ) return -1;
+			return sort;
+		}
+
+		/// <summary>
+		/// Reads "sort,curr,up" at pos: the unit from start up to end. False where a field is
+		/// missing or no number, for YY, and for a day past the month.
+		/// </summary>
+		protected bool getSingleTimeUnit(DateTime basicDt, int pos, ref int sort, ref DateTime start, ref DateTime end)
+		{
+			sort = getTimeSortField(pos);
+			if ( sort < 0 || !isFieldExist(pos + 2) ) return false;
+			int currTime, upTime;
+			try {
+				currTime	= ConvertTool.ToInt32(sFieldData[pos + 1]);
+				upTime		= ConvertTool.ToInt32(sFieldData[pos + 2]);
+			} catch {
+				return false;
+			}
+			if ( BasicRptTool.checkOverDay(basicDt, sort, upTime, currTime) ) return false;
+			start	= BasicRptTool.getCurrentMultiRowDateTime(basicDt, sort, upTime, currTime, 0);
+			end		= addTimeUnit(start, sort, 1);
+			return true;
+		}
+
+		/// <summary>
+		/// Reads "sort,startCurr,endCurr,startUp,endUp" at pos and returns its row count (0 where
+		/// it does not parse); start and end are the unit of row. hasData is false for a row
+		/// outside the range or a day past the month.
+		/// </summary>
+		protected uint getRangeTimeUnit(DateTime basicDt, int pos, int row, ref int sort, ref DateTime start, ref DateTime end, ref bool hasData)
+		{
+			hasData = false;
+			sort = getTimeSortField(pos);
+			if ( sort < 0 || !isFieldExist(pos + 4) ) return 0;
+			int startCurr, endCurr, startUp, endUp;
+			try {
+				startCurr	= ConvertTool.ToInt32(sFieldData[pos + 1]);
+				endCurr		= ConvertTool.ToInt32(sFieldData[pos + 2]);
+				startUp		= ConvertTool.ToInt32(sFieldData[pos + 3]);
+				endUp		= ConvertTool.ToInt32(sFieldData[pos + 4]);
+			} catch {
+				return 0;
+			}
+			uint count = BasicRptTool.getTotalTimeGapCount(basicDt, sort, startCurr, endCurr, startUp, endUp);
+			start	= BasicRptTool.getCurrentMultiRowDateTime(basicDt, sort, startUp, startCurr, row);
+			end		= addTimeUnit(start, sort, 1);
+			hasData	= row >= 0 && row < count && !BasicRptTool.checkOverDay(basicDt, sort, startUp, startCurr + row);
+			return count;
+		}
+	}
+}

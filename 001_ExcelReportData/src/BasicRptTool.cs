@@ -314,7 +314,7 @@ namespace ExcelReportData
 			data[1].sMainName						= "模拟";
 			data[1].sMainDataTypeBuf[0]				= "AI 现在值";
 			data[1].sMainDataTypeBuf[1]				= "平均值";
-			data[1].sMainDataTypeBuf[2]				= "平均值";
+			data[1].sMainDataTypeBuf[2]				= "最大值";
 			data[1].sMainDataTypeBuf[3]				= "最小值";
 			data[1].sMainDataTypeBuf[4]				= "累计值";
 			data[1].sMainDataTypeBuf[5]				= "最大值的差异";
@@ -624,17 +624,19 @@ namespace ExcelReportData
 		TextReader fr =  new StreamReader(fs);
 		CommaBlockString cs = new CommaBlockString();
 
-		// The first line holds the start code index and the separator index. The third value
-		// written by saveExcelReportConfigData is not read back here.
+		// The first line holds the start code index, the separator index and the auto
+		// connection mode.
 		string buf = fr.ReadLine();
+		string sDisplayBuf = "";
 		if ( buf != null ) {
 			if ( buf.Length != 0 ) {
 				cs.Set(buf);
 				cs.GetInt(ref reportConfig.code.nCommandStartDataCode);
 				cs.GetInt(ref reportConfig.code.nCommandSeperateCode);
+				cs.GetString(ref sDisplayBuf);
+				reportConfig.code.bAutoConnectionMode = sDisplayBuf == bool.TrueString;
 			}
 		}
-		string sDisplayBuf = "";
 		while ( true )
 		{
 			// 현재 Line을 읽어서 "\r" 이나 "\n" 문장을 제거한다.

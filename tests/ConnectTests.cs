@@ -13,6 +13,11 @@ namespace Tests
 
 		public ConnectTests()
 		{
+			CleanReportFolder();
+		}
+
+		public static void CleanReportFolder()
+		{
 			if ( Directory.Exists(ReportFolder) )
 				Directory.Delete(ReportFolder, true);
 			Directory.CreateDirectory(ReportFolder);

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using NetTools;
 
 namespace ExcelReportData
@@ -26,6 +28,34 @@ namespace ExcelReportData
 			this.nColumn = nColumn;
 			this.nRow = nRow;
 			this.sFieldData = sFieldData;
+		}
+
+		// 저장 자료 폴더
+		protected static string getSaveDataFolder()
+		{
+			return BasicRptTool.reportConfig.path + "\\SaveData";
+		}
+
+		// 여러줄 자료를 dTableBuf 에 넣고 Row 개수를 리턴한다.
+		protected static uint setTableBuf(List<string[]> rows, int nColumnCount)
+		{
+			BasicRptTool.dTableBuf.Reset();
+			for ( int i=0; i<nColumnCount; i++ )
+				BasicRptTool.dTableBuf.Columns.Add();
+			foreach ( string[] row in rows )
+				BasicRptTool.dTableBuf.Rows.Add(row);
+			BasicRptTool.nMultiLineFieldCount = nColumnCount;
+			return (uint)rows.Count;
+		}
+
+		// dTableBuf 의 (nRow, nColumn) 값, 없으면 None 문자를 리턴한다.
+		protected string getTableBufValue()
+		{
+			DataTable dt = BasicRptTool.dTableBuf;
+			if ( nRow < 0 || nRow >= dt.Rows.Count || nColumn < 0 || nColumn >= dt.Columns.Count )
+				return member.noneDataString;
+			string val = Convert.ToString(dt.Rows[nRow][nColumn]);
+			return val.Length == 0 ? member.noneDataString : val;
 		}
 
 		// 필드 pos 가 명령어에 입력되어 있는지 체크한다.

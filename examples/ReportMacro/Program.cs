@@ -119,7 +119,10 @@ namespace ReportMacro
 		{
 			Array custom = new object[0];
 			connect.OnConnection(null, Extensibility.ext_ConnectMode.ext_cm_External, null, ref custom);
-			if (args.Length == 2 && args[0] == "fill") {
+			if (args.Length >= 2 && args[0] == "fill") {
+				// A third argument plays the report date the user picks (yyyyMMddHHmm).
+				if (args.Length == 3)
+					BasicRptTool.reportConfig.dt = DateTime.ParseExact(args[2], "yyyyMMddHHmm", null);
 				Console.Write(SheetText(Fill(ReadSheet(args[1]))));
 				return;
 			}

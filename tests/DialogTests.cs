@@ -19,27 +19,43 @@ namespace Tests
 			return parent.Controls.Find(name, true)[0];
 		}
 
-		// Closes every modal window the action opens and returns how many it closed.
-		public static int CloseMessages(Action action)
+		/// <summary>
+		/// Runs the action; each modal window it opens gets the next step, and once the steps are
+		/// used up is closed. Returns how many windows were closed that way (message boxes).
+		/// </summary>
+		public static int Drive(Action action, params Action<Form>[] steps)
 		{
-			List<Form> seen = new List<Form>();
-			foreach (Form f in Application.OpenForms) seen.Add(f);
-			int count = 0;
+			List<Form> known = new List<Form>();
+			foreach (Form f in Application.OpenForms) known.Add(f);
+			int next = 0, closed = 0;
 			Timer timer = new Timer();
 			timer.Interval = 50;
 			timer.Tick += delegate {
-				foreach (Form f in new List<Form>(EnumerateForms()))
-					if (!seen.Contains(f) && f.Modal) { count++; f.Close(); }
+				List<Form> open = new List<Form>();
+				foreach (Form f in Application.OpenForms) open.Add(f);
+				foreach (Form f in open) {
+					if (known.Contains(f) || !f.Modal || !f.Visible) continue;
+					known.Add(f);
+					if (next < steps.Length) {
+						// Run outside the tick, so that a message box the step opens gets its own tick.
+						Action<Form> step = steps[next++];
+						Form form = f;
+						form.BeginInvoke((MethodInvoker)delegate { step(form); });
+					}
+					else { closed++; f.Close(); }
+					break;
+				}
 			};
 			timer.Start();
 			try { action(); }
 			finally { timer.Stop(); }
-			return count;
+			Assert.Equal(steps.Length, next);
+			return closed;
 		}
 
-		private static IEnumerable<Form> EnumerateForms()
+		public static void Click(Form form, string button)
 		{
-			foreach (Form f in Application.OpenForms) yield return f;
+			((Button)Find(form, button)).PerformClick();
 		}
 
 		[Fact]
@@ -91,19 +107,19 @@ namespace Tests
 			edit_EtcAlarmDataDlg dlg = new edit_EtcAlarmDataDlg();
 			dlg.Show();
 			Button ok = (Button)Find(dlg, "button_OK");
-			Assert.Equal(1, CloseMessages(ok.PerformClick));
+			Assert.Equal(1, Drive(ok.PerformClick));
 			dlg.comboBox_Data_Type.Text = "AlarmData";
-			Assert.Equal(1, CloseMessages(ok.PerformClick));
+			Assert.Equal(1, Drive(ok.PerformClick));
 			dlg.textBox_Tag.Text = "TANK*";
-			Assert.Equal(1, CloseMessages(ok.PerformClick));
+			Assert.Equal(1, Drive(ok.PerformClick));
 			Assert.False(dlg.bOkFlag);
 			dlg.listBox_FieldNo.Items.Add("Tag");
-			Assert.Equal(0, CloseMessages(ok.PerformClick));
+			Assert.Equal(0, Drive(ok.PerformClick));
 			Assert.True(dlg.bOkFlag);
 
 			edit_DBMultiColumnRowColumnInputDlg input = new edit_DBMultiColumnRowColumnInputDlg();
 			input.Show();
-			Assert.Equal(1, CloseMessages(((Button)Find(input, "button_OK")).PerformClick));
+			Assert.Equal(1, Drive(((Button)Find(input, "button_OK")).PerformClick));
 			Assert.False(input.bOkFlag);
 			input.textBox_ColumnName.Text = "level";
 			((Button)Find(input, "button_OK")).PerformClick();

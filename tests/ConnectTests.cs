@@ -23,6 +23,17 @@ namespace Tests
 			Directory.CreateDirectory(ReportFolder);
 		}
 
+		// A multi-line block as the macro reads it: its rows, the columns of each joined by "|".
+		public static string[] Block(Connect connect, string command)
+		{
+			uint rows = connect.getMultiCellDataRowCount(command);
+			int columns = connect.getMultiCellDataColumnCount();
+			string[] lines = new string[rows];
+			for (int r = 0; r < rows; r++)
+				lines[r] = string.Join("|", connect.GetCellDataValues(command, 0, r, columns));
+			return lines;
+		}
+
 		// The scheduler's open request sets the report's data date.
 		public static Connect OpenReport(string time)
 		{

@@ -24,12 +24,7 @@ namespace Tests
 
 		private string[] Block(string command)
 		{
-			uint rows = connect.getMultiCellDataRowCount(command);
-			int columns = connect.getMultiCellDataColumnCount();
-			string[] lines = new string[rows];
-			for (int r = 0; r < rows; r++)
-				lines[r] = string.Join("|", connect.GetCellDataValues(command, 0, r, columns));
-			return lines;
+			return ConnectTests.Block(connect, command);
 		}
 
 		[Fact]

@@ -107,18 +107,8 @@ namespace ExcelReportData
 		// 여러줄 자료: 구간마다 한 줄의 값을 dTableBuf 에 넣는다.
 		public uint readAiMultiLineData()
 		{
-			List<string[]> rows = new List<string[]>();
-			if ( isFieldExist(1) ) {
-				int sort = 0;
-				bool hasData = false;
-				DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-				uint count = getRangeTimeUnit(BasicRptTool.reportConfig.dt, 2, 0, ref sort, ref start, ref end, ref hasData);
-				for ( int r=0; r<count; r++ ) {
-					getRangeTimeUnit(BasicRptTool.reportConfig.dt, 2, r, ref sort, ref start, ref end, ref hasData);
-					rows.Add(new string[] { hasData ? getUnitValue((BasicRptTool.eAnalogDataType)num, sFieldData[1], sort, start, end, "") : null });
-				}
-			}
-			return setTableBuf(rows, 1);
+			return setUnitRowsTableBuf(BasicRptTool.reportConfig.dt, 2, 1, (sort, start, end) =>
+				new string[] { getUnitValue((BasicRptTool.eAnalogDataType)num, sFieldData[1], sort, start, end, "") });
 		}
 
 		public uint readAiMultiLineMomentData()
@@ -147,15 +137,13 @@ namespace ExcelReportData
 			int nTagCount = Math.Max(nElementNum - 6, 0);
 			int sort = 0;
 			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			uint count = nTagCount == 0 ? 0 : getRangeTimeUnit(BasicRptTool.reportConfig.dt, 1, 0, ref sort, ref start, ref end, ref hasData);
+			DateTime start = DateTime.MinValue, end = DateTime.MinValue, last = DateTime.MinValue;
+			uint count = nTagCount == 0 ? 0 : getWholeRange(BasicRptTool.reportConfig.dt, 1, ref start, ref last);
 			if ( count == 0 ) return setTableBuf(rows, 0);
 
-			DateTime last = DateTime.MinValue;
-			getRangeTimeUnit(BasicRptTool.reportConfig.dt, 1, (int)count - 1, ref sort, ref last, ref end, ref hasData);
 			List<SaveDataItem>[] data = new List<SaveDataItem>[nTagCount];
 			for ( int k=0; k<nTagCount; k++ )
-				data[k] = SaveDataRead.ReadTagData(getSaveDataFolder(), sFieldData[6 + k], DateTime.MinValue, last.AddTicks(1));
+				data[k] = SaveDataRead.ReadTagData(getSaveDataFolder(), sFieldData[6 + k], DateTime.MinValue, last);
 			for ( int r=0; r<count; r++ ) {
 				getRangeTimeUnit(BasicRptTool.reportConfig.dt, 1, r, ref sort, ref start, ref end, ref hasData);
 				string[] row = new string[nTagCount + 1];

@@ -139,5 +139,38 @@ namespace ExcelReportData
 			hasData	= row >= 0 && row < count && !BasicRptTool.checkOverDay(basicDt, sort, startUp, startCurr + row);
 			return count;
 		}
+
+		/// <summary>
+		/// The whole range at pos: from the start of its first unit to the end of its last one.
+		/// Returns the row count, 0 where the range does not parse.
+		/// </summary>
+		protected uint getWholeRange(DateTime basicDt, int pos, ref DateTime start, ref DateTime end)
+		{
+			int sort = 0;
+			bool hasData = false;
+			DateTime last = DateTime.MinValue;
+			uint count = getRangeTimeUnit(basicDt, pos, 0, ref sort, ref start, ref end, ref hasData);
+			if ( count > 0 )
+				getRangeTimeUnit(basicDt, pos, (int)count - 1, ref sort, ref last, ref end, ref hasData);
+			return count;
+		}
+
+		/// <summary>
+		/// One row per unit of the range at pos, read by readUnit(sort, start, end); a unit with
+		/// no data gets an empty row. The rows go to dTableBuf.
+		/// </summary>
+		protected uint setUnitRowsTableBuf(DateTime basicDt, int pos, int nColumnCount, Func<int, DateTime, DateTime, string[]> readUnit)
+		{
+			List<string[]> rows = new List<string[]>();
+			int sort = 0;
+			bool hasData = false;
+			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
+			uint count = getRangeTimeUnit(basicDt, pos, 0, ref sort, ref start, ref end, ref hasData);
+			for ( int r=0; r<count; r++ ) {
+				getRangeTimeUnit(basicDt, pos, r, ref sort, ref start, ref end, ref hasData);
+				rows.Add(hasData ? readUnit(sort, start, end) : new string[nColumnCount]);
+			}
+			return setTableBuf(rows, nColumnCount);
+		}
 	}
 }

@@ -143,36 +143,32 @@ namespace ExcelReportData
 			return member.noneDataString;
 		}
 
+		// 구간마다 sql 의 첫 행을 읽는다. 오류이면 0 줄.
+		private uint readFirstRowOfUnits(ConnectionStringList dsnList, DateTime basicDt, int pos, string sql, string[] columns, int nColumnCount)
+		{
+			bool bError = false;
+			uint count = setUnitRowsTableBuf(basicDt, pos, nColumnCount, (sort, start, end) => {
+				List<string[]> found = bError ? null : readRows(dsnList, sql, new object[] { getTimeParam(start), getTimeParam(end) }, columns, 1);
+				bError = found == null;
+				return found != null && found.Count > 0 ? found[0] : new string[nColumnCount];
+			});
+			return bError ? setTableBuf(new List<string[]>(), 0) : count;
+		}
+
 		// DB_MulData: 구간마다 첫 자료
 		public uint dbMultiRowDataRead(ConnectionStringList dsnList)
 		{
-			List<string[]> rows = new List<string[]>();
-			int sort = 0;
-			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			uint count = isFieldExist(2) ? getRangeTimeUnit(BasicRptTool.reportConfig.dt, 3, 0, ref sort, ref start, ref end, ref hasData) : 0;
 			string sql = "SELECT " + sFieldData[2] + " FROM " + sFieldData[1] + getUnitCondition(8) + " ORDER BY " + getTimeOrder("");
-			for ( int r=0; r<count; r++ ) {
-				getRangeTimeUnit(BasicRptTool.reportConfig.dt, 3, r, ref sort, ref start, ref end, ref hasData);
-				List<string[]> found = hasData ? readRows(dsnList, sql, new object[] { getTimeParam(start), getTimeParam(end) }, null, 1) : null;
-				if ( found == null && hasData ) return setTableBuf(new List<string[]>(), 0);
-				rows.Add(found != null && found.Count > 0 ? found[0] : new string[1]);
-			}
-			return setTableBuf(rows, 1);
+			return readFirstRowOfUnits(dsnList, BasicRptTool.reportConfig.dt, 3, sql, null, 1);
 		}
 
 		// DB_MUL_COL_ROW: 범위 안의 모든 행을 정렬하여 입력된 컬럼으로 읽는다.
 		public uint dbMultiColumnRowDataRead(ConnectionStringList dsnList)
 		{
-			int sort = 0;
-			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			DateTime basicDt = getBasicDateTime(7);
+			DateTime rangeStart = DateTime.MinValue, end = DateTime.MinValue;
 			string[] columns = getListColumns(11);
-			uint count = columns.Length == 0 ? 0 : getRangeTimeUnit(basicDt, 2, 0, ref sort, ref start, ref end, ref hasData);
-			if ( count == 0 ) return setTableBuf(new List<string[]>(), 0);
-			DateTime rangeStart = start;
-			getRangeTimeUnit(basicDt, 2, (int)count - 1, ref sort, ref start, ref end, ref hasData);
+			if ( columns.Length == 0 || getWholeRange(getBasicDateTime(7), 2, ref rangeStart, ref end) == 0 )
+				return setTableBuf(new List<string[]>(), 0);
 
 			string order = getTimeOrder("");
 			if ( sFieldData[10].Trim() == "1" ) order = sFieldData[9] + " ASC";
@@ -185,22 +181,11 @@ namespace ExcelReportData
 		// DB_AiMaxTime, DB_AiMinTime: 구간마다 column 이 가장 큰 (작은) 행
 		public uint dbAiMaxMinDataRead(ConnectionStringList dsnList)
 		{
-			List<string[]> rows = new List<string[]>();
-			int sort = 0;
-			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			DateTime basicDt = getBasicDateTime(8);
 			string[] columns = getListColumns(10);
-			uint count = columns.Length == 0 ? 0 : getRangeTimeUnit(basicDt, 3, 0, ref sort, ref start, ref end, ref hasData);
+			if ( columns.Length == 0 ) return setTableBuf(new List<string[]>(), 0);
 			string order = num == (int)BasicRptTool.eDbDataType.DB_AI_MAXTIME ? " DESC, " : " ASC, ";
 			string sql = "SELECT * FROM " + sFieldData[1] + getUnitCondition(9) + " ORDER BY " + sFieldData[2] + order + getTimeOrder("");
-			for ( int r=0; r<count; r++ ) {
-				getRangeTimeUnit(basicDt, 3, r, ref sort, ref start, ref end, ref hasData);
-				List<string[]> found = hasData ? readRows(dsnList, sql, new object[] { getTimeParam(start), getTimeParam(end) }, columns, 1) : null;
-				if ( found == null && hasData ) return setTableBuf(new List<string[]>(), 0);
-				rows.Add(found != null && found.Count > 0 ? found[0] : new string[columns.Length]);
-			}
-			return setTableBuf(rows, columns.Length);
+			return readFirstRowOfUnits(dsnList, getBasicDateTime(8), 3, sql, columns, columns.Length);
 		}
 
 		// DB_MultiQuery: 입력된 SQL 그대로

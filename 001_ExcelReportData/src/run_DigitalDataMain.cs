@@ -103,18 +103,8 @@ namespace ExcelReportData
 
 		public uint readDiMultiLineData()
 		{
-			List<string[]> rows = new List<string[]>();
-			if ( isFieldExist(1) ) {
-				int sort = 0;
-				bool hasData = false;
-				DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-				uint count = getRangeTimeUnit(BasicRptTool.reportConfig.dt, 2, 0, ref sort, ref start, ref end, ref hasData);
-				for ( int r=0; r<count; r++ ) {
-					getRangeTimeUnit(BasicRptTool.reportConfig.dt, 2, r, ref sort, ref start, ref end, ref hasData);
-					rows.Add(new string[] { hasData ? getUnitValue((BasicRptTool.eDigitalDataType)num, start, end) : null });
-				}
-			}
-			return setTableBuf(rows, 1);
+			return setUnitRowsTableBuf(BasicRptTool.reportConfig.dt, 2, 1, (sort, start, end) =>
+				new string[] { getUnitValue((BasicRptTool.eDigitalDataType)num, start, end) });
 		}
 
 		public uint readDiMultiLineMomentData()

@@ -84,25 +84,16 @@ namespace ExcelReportData
 		{
 			List<string[]> rows = new List<string[]>();
 			List<OnPeriod> periods = isFieldExist(1) ? readOnPeriodList() : null;
-			int sort = 0;
-			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			DateTime basicDt = getBasicDateTime(7);
-			if ( digiType == BasicRptTool.eDigitalDataType.MULTI_ONOFFLIST_SUM ) basicDt = BasicRptTool.reportConfig.dt;
-			uint count = periods == null ? 0 : getRangeTimeUnit(basicDt, 2, 0, ref sort, ref start, ref end, ref hasData);
-
 			if ( digiType == BasicRptTool.eDigitalDataType.MULTI_ONOFFLIST_SUM ) {
-				for ( int r=0; r<count; r++ ) {
-					getRangeTimeUnit(basicDt, 2, r, ref sort, ref start, ref end, ref hasData);
-					rows.Add(new string[] { hasData ? getOperTimeSum(periods, start, end) : null });
-				}
-				return setTableBuf(rows, 1);
+				if ( periods == null ) return setTableBuf(rows, 1);
+				return setUnitRowsTableBuf(BasicRptTool.reportConfig.dt, 2, 1, (sort, unitStart, unitEnd) =>
+					new string[] { getOperTimeSum(periods, unitStart, unitEnd) });
 			}
 
 			int nColumnCount = Math.Max(nElementNum - 10, 0);
-			if ( count == 0 || nColumnCount == 0 ) return setTableBuf(rows, nColumnCount);
-			DateTime rangeStart = start;
-			getRangeTimeUnit(basicDt, 2, (int)count - 1, ref sort, ref start, ref end, ref hasData);
+			DateTime rangeStart = DateTime.MinValue, end = DateTime.MinValue;
+			if ( periods == null || nColumnCount == 0 || getWholeRange(getBasicDateTime(7), 2, ref rangeStart, ref end) == 0 )
+				return setTableBuf(rows, nColumnCount);
 			bool bUseEnd = sFieldData[8].Trim() == "1";
 			List<OnPeriod> found = periods.FindAll(delegate(OnPeriod p) {
 				DateTime t = bUseEnd ? p.endTime : p.onItem.dt;

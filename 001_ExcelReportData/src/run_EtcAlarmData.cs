@@ -22,14 +22,9 @@ namespace ExcelReportData
 		{
 			List<string[]> rows = new List<string[]>();
 			int nColumnCount = Math.Max(nElementNum - 8, 0);
-			int sort = 0;
-			bool hasData = false;
-			DateTime start = DateTime.MinValue, end = DateTime.MinValue;
-			DateTime basicDt = getBasicDateTime(7);
-			uint count = nColumnCount == 0 ? 0 : getRangeTimeUnit(basicDt, 2, 0, ref sort, ref start, ref end, ref hasData);
-			if ( count == 0 ) return setTableBuf(rows, nColumnCount);
-			DateTime rangeStart = start;
-			getRangeTimeUnit(basicDt, 2, (int)count - 1, ref sort, ref start, ref end, ref hasData);
+			DateTime rangeStart = DateTime.MinValue, end = DateTime.MinValue;
+			if ( nColumnCount == 0 || getWholeRange(getBasicDateTime(7), 2, ref rangeStart, ref end) == 0 )
+				return setTableBuf(rows, nColumnCount);
 
 			foreach ( AlarmDataItem item in SaveDataRead.ReadAlarmData(getSaveDataFolder(), rangeStart, end) ) {
 				if ( !BasicRptTool.checkTagName(sFieldData[1], item.tag) ) continue;

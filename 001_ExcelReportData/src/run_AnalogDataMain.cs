@@ -28,18 +28,13 @@ namespace ExcelReportData
 			return val;
 		}
 
-		private static List<SaveDataItem> readMomentData(string tag, DateTime dt)
-		{
-			return SaveDataRead.ReadTagData(getSaveDataFolder(), tag, DateTime.MinValue, dt.AddTicks(1));
-		}
-
 		// 한 구간의 값을 계산한다. 자료가 없으면 null.
-		private string getUnitValue(BasicRptTool.eAnalogDataType type, string tag, int sort, DateTime start, DateTime end, string format)
+		private string getUnitValue(BasicRptTool.eAnalogDataType type, int sort, DateTime start, DateTime end, string format)
 		{
 			if ( type == BasicRptTool.eAnalogDataType.AI_MOMENT || type == BasicRptTool.eAnalogDataType.MULTI_MOMENT )
-				return getMomentValue(readMomentData(tag, start), start);
+				return getMomentValue(getTagData(), start);
 
-			List<SaveDataItem> list = SaveDataRead.ReadTagData(getSaveDataFolder(), tag, start, end);
+			List<SaveDataItem> list = getTagData().FindAll(item => item.dt >= start && item.dt < end);
 			if ( list.Count == 0 ) return null;
 			SaveDataItem max = list[0], min = list[0];
 			double sum = 0;
@@ -99,7 +94,7 @@ namespace ExcelReportData
 				DateTime start = DateTime.MinValue, end = DateTime.MinValue;
 				string format = isFieldExist(5) && sFieldData[5].Length > 0 ? sFieldData[5] : "HH:mm";
 				if ( getSingleTimeUnit(BasicRptTool.reportConfig.dt, 2, ref sort, ref start, ref end) )
-					val = getUnitValue(type, sFieldData[1], sort, start, end, format);
+					val = getUnitValue(type, sort, start, end, format);
 			}
 			return val == null ? member.noneDataString : val;
 		}
@@ -108,7 +103,7 @@ namespace ExcelReportData
 		public uint readAiMultiLineData()
 		{
 			return setUnitRowsTableBuf(BasicRptTool.reportConfig.dt, 2, 1, (sort, start, end) =>
-				new string[] { getUnitValue((BasicRptTool.eAnalogDataType)num, sFieldData[1], sort, start, end, "") });
+				new string[] { getUnitValue((BasicRptTool.eAnalogDataType)num, sort, start, end, "") });
 		}
 
 		public uint readAiMultiLineMomentData()

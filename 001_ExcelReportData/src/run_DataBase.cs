@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using NetTools;
+using DatabaseSaveList;
 
 namespace ExcelReportData
 {
@@ -19,6 +20,7 @@ namespace ExcelReportData
 		protected int nColumn;
 		protected int nRow;
 		protected string[] sFieldData;
+		private List<SaveDataItem> tagData = null;
 
 		public run_DataBase(memberConfigStruct member, int num, int nElementNum, int nColumn, int nRow, string[] sFieldData)
 		{
@@ -34,6 +36,14 @@ namespace ExcelReportData
 		protected static string getSaveDataFolder()
 		{
 			return BasicRptTool.reportConfig.path + "\\SaveData";
+		}
+
+		// 태그 (필드 1) 의 저장 자료 전체, 명령어 하나에 한번만 읽는다.
+		protected List<SaveDataItem> getTagData()
+		{
+			if ( tagData == null )
+				tagData = SaveDataRead.ReadTagData(getSaveDataFolder(), sFieldData[1], DateTime.MinValue, DateTime.MaxValue);
+			return tagData;
 		}
 
 		// 여러줄 자료를 dTableBuf 에 넣고 Row 개수를 리턴한다.

@@ -23,9 +23,9 @@ namespace ExcelReportData
 		}
 
 		// 구간의 ON 시간, OFF 시간, ON 횟수, 시작시점 상태를 구한다. 자료가 전혀 없으면 false.
-		public static bool readDiUnitData(string tag, DateTime start, DateTime end, ref TimeSpan onTime, ref TimeSpan offTime, ref int onCount, ref bool bMoment)
+		private bool readDiUnitData(DateTime start, DateTime end, ref TimeSpan onTime, ref TimeSpan offTime, ref int onCount, ref bool bMoment)
 		{
-			List<SaveDataItem> list = SaveDataRead.ReadTagData(getSaveDataFolder(), tag, DateTime.MinValue, end);
+			List<SaveDataItem> list = getTagData().FindAll(item => item.dt < end);
 			int pos = 0;
 			bool bOn = false, bExist = false;
 			for ( ; pos<list.Count && list[pos].dt < start; pos++ ) {
@@ -61,7 +61,7 @@ namespace ExcelReportData
 			TimeSpan onTime = TimeSpan.Zero, offTime = TimeSpan.Zero;
 			int onCount = 0;
 			bool bMoment = false;
-			if ( !readDiUnitData(sFieldData[1], start, end, ref onTime, ref offTime, ref onCount, ref bMoment) )
+			if ( !readDiUnitData(start, end, ref onTime, ref offTime, ref onCount, ref bMoment) )
 				return null;
 			switch ( type ) {
 				case BasicRptTool.eDigitalDataType.ONTIME:

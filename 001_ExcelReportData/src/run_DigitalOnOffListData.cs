@@ -26,7 +26,7 @@ namespace ExcelReportData
 		// 저장 자료에서 ON 구간 (OFF->ON 부터 다음 OFF 까지) 을 찾는다. 자료가 없으면 null.
 		private List<OnPeriod> readOnPeriodList()
 		{
-			List<SaveDataItem> list = SaveDataRead.ReadTagData(getSaveDataFolder(), sFieldData[1], DateTime.MinValue, DateTime.MaxValue);
+			List<SaveDataItem> list = getTagData();
 			if ( list.Count == 0 ) return null;
 			List<OnPeriod> periods = new List<OnPeriod>();
 			OnPeriod curr = null;

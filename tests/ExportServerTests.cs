@@ -130,6 +130,15 @@ namespace Tests
 			server = null;
 			TcpClient client = new TcpClient();
 			Assert.ThrowsAny<SocketException>(() => client.Connect(IPAddress.Loopback, port));
+
+			// A port that is taken: the listener cannot start, and UnInit still returns.
+			TcpListener busy = new TcpListener(IPAddress.Any, 0);
+			busy.Start();
+			ClassServer refused = new ClassServer();
+			refused.port = ((IPEndPoint)busy.LocalEndpoint).Port;
+			refused.Init();
+			Assert.True(System.Threading.Tasks.Task.Run(() => refused.UnInit()).Wait(5000));
+			busy.Stop();
 		}
 	}
 }

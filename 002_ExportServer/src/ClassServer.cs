@@ -103,6 +103,7 @@ namespace ExportServer
             }
             catch {
             }
+            ttstcp.Close();
 
 
             while (!m_bEnded)
@@ -113,7 +114,14 @@ namespace ExportServer
 
         public void Listener()
         {
-            m_Listener.Start();
+            try {
+                m_Listener.Start();
+            }
+            catch (Exception ex) {
+                ExceptionReport.FormExceptionReport.Go(ex);
+                m_bEnded = true;
+                return;
+            }
             while (!m_Done) {
                 Thread.Sleep(1);
                 Socket s = m_Listener.AcceptSocket();
@@ -202,7 +210,7 @@ namespace ExportServer
 
         private object GetTagValue(int address) {
             if (bUseTestValue)
-                return rand.Next();
+                lock (rand) return rand.Next();
             for (int i = 0; i < arrayTag.Count; i++) {
                 ExportTag item = (ExportTag)arrayTag[i];
                 if (item.address == address) {
@@ -242,7 +250,7 @@ namespace ExportServer
 
         private object GetTagValueByName(string tag) {
             if (bUseTestValue)
-                return rand.Next();
+                lock (rand) return rand.Next();
 
             string buf = "";
             if (SharedTag.GetCurr(tag, ref buf))

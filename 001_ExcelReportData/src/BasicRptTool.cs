@@ -1454,7 +1454,7 @@ namespace ExcelReportData
 			currDt		= new DateTime(basicDt.Year, basicDt.Month, 1, 0, 0, 0, 0);
 			// 명령어가 월 이전으로 값을 입력하게 되면, 이전달 마지막날짜로 정해진다.
 			currDt		= currDt.AddMonths(upTime);
-			if ( (currTime + pos - 1) > TimeUtil.getmonthlimit(currDt.Year, currDt.Month) )
+			if ( (currTime + pos) > TimeUtil.getmonthlimit(currDt.Year, currDt.Month) )
 				currDt		= currDt.AddDays(TimeUtil.getmonthlimit(currDt.Year, currDt.Month) -1);
 			else
 				currDt		= currDt.AddDays(currTime + pos - 1);

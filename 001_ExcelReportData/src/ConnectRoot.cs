@@ -227,22 +227,24 @@ namespace ExcelReportData
 		// 설정 창: OK 이면 설정 화일에 저장하고 새 코드를 바로 쓴다.
 		public int loadConfigBox()
 		{
-			edit_ConfigDlg dlg = new edit_ConfigDlg(memberArr);
-			if ( dlg.ShowDialog() != DialogResult.OK )
-				return 0;
-			memberArr = dlg.memberArr;
+			using ( edit_ConfigDlg dlg = new edit_ConfigDlg(memberArr) ) {
+				if ( dlg.ShowDialog() != DialogResult.OK )
+					return 0;
+				memberArr = dlg.memberArr;
+			}
 			BasicRptTool.saveExcelReportConfigData(memberArr);
 			return 1;
 		}
 
 		public bool loadTimeChangeBox()
 		{
-			edit_DateTimeChangeDlg dlg = new edit_DateTimeChangeDlg();
-			dlg.dt = BasicRptTool.reportConfig.dt;
-			if ( dlg.ShowDialog() != DialogResult.OK )
-				return false;
-			BasicRptTool.reportConfig.dt = dlg.dt;
-			return true;
+			using ( edit_DateTimeChangeDlg dlg = new edit_DateTimeChangeDlg() ) {
+				dlg.dt = BasicRptTool.reportConfig.dt;
+				if ( dlg.ShowDialog() != DialogResult.OK )
+					return false;
+				BasicRptTool.reportConfig.dt = dlg.dt;
+				return true;
+			}
 		}
 
 		/// <summary>
@@ -328,6 +330,7 @@ namespace ExcelReportData
 			timeRange = dlg.timeRange;
 			dlg.nUpTimeRange.CopyTo(nUp, 0);
 			dlg.nCurrTimeRange.CopyTo(nCurr, 0);
+			dlg.Dispose();
 		}
 
 		private static void writeTimeFields(List<string> fields, int pos, bool bRange, BasicRptTool.eTimeRangeType timeRange, int[] nUp, int[] nCurr)
@@ -347,11 +350,12 @@ namespace ExcelReportData
 
 		private static bool askTimeRange(List<string> fields, int pos, bool bRange)
 		{
-			edit_TimeRangeDlg dlg = new edit_TimeRangeDlg();
-			readTimeFields(fields, pos, bRange, ref dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
-			if ( dlg.ShowDialog() != DialogResult.OK ) return false;
-			writeTimeFields(fields, pos, bRange, dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
-			return true;
+			using ( edit_TimeRangeDlg dlg = new edit_TimeRangeDlg() ) {
+				readTimeFields(fields, pos, bRange, ref dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
+				if ( dlg.ShowDialog() != DialogResult.OK ) return false;
+				writeTimeFields(fields, pos, bRange, dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
+				return true;
+			}
 		}
 
 		// 태그, 테이블, 컬럼, SQL, 기간 또는 시간 하나를 물어본다. 취소하면 false.
@@ -368,16 +372,17 @@ namespace ExcelReportData
 				setField(fields, pos, tag.sTag);
 				return true;
 			}
-			edit_DBMultiColumnRowColumnInputDlg dlg = new edit_DBMultiColumnRowColumnInputDlg();
-			if ( part == 'B' ) dlg.Text = "Table Name";
-			if ( part == 'C' ) dlg.Text = "Column Name";
-			if ( part == 'Q' ) dlg.Text = "SQL";
-			if ( part == 'P' ) dlg.Text = "Period (" + string.Join(", ", BasicRptTool.sSaveListRealBuf) + ")";
-			dlg.textBox_ColumnName.Text = getField(fields, pos);
-			dlg.ShowDialog();
-			if ( !dlg.bOkFlag ) return false;
-			setField(fields, pos, dlg.textBox_ColumnName.Text.Trim());
-			return true;
+			using ( edit_DBMultiColumnRowColumnInputDlg dlg = new edit_DBMultiColumnRowColumnInputDlg() ) {
+				if ( part == 'B' ) dlg.Text = "Table Name";
+				if ( part == 'C' ) dlg.Text = "Column Name";
+				if ( part == 'Q' ) dlg.Text = "SQL";
+				if ( part == 'P' ) dlg.Text = "Period (" + string.Join(", ", BasicRptTool.sSaveListRealBuf) + ")";
+				dlg.textBox_ColumnName.Text = getField(fields, pos);
+				dlg.ShowDialog();
+				if ( !dlg.bOkFlag ) return false;
+				setField(fields, pos, dlg.textBox_ColumnName.Text.Trim());
+				return true;
+			}
 		}
 
 		private void fillNameBox(ComboBox box, int nTypePos, string sName)
@@ -411,8 +416,8 @@ namespace ExcelReportData
 		private bool askCommand(int nTypePos, List<string> fields)
 		{
 			switch ( nTypePos ) {
-				case 3: {
-					edit_DbMultiColumnRowDlg dlg = new edit_DbMultiColumnRowDlg();
+				case 3:
+				using ( edit_DbMultiColumnRowDlg dlg = new edit_DbMultiColumnRowDlg() ) {
 					fillNameBox(dlg.comboBox_Indetify_Char, nTypePos, fields[0]);
 					dlg.textBox_TableName.Text = getField(fields, 1);
 					readTimeFields(fields, 2, true, ref dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
@@ -434,8 +439,8 @@ namespace ExcelReportData
 					return true;
 				}
 				case 5:
-				case 6: {
-					edit_DbAiMaxMinTimeDlg dlg = new edit_DbAiMaxMinTimeDlg();
+				case 6:
+				using ( edit_DbAiMaxMinTimeDlg dlg = new edit_DbAiMaxMinTimeDlg() ) {
 					fillNameBox(dlg.comboBox_Indetify_Char, nTypePos, fields[0]);
 					dlg.textBox_TableName.Text = getField(fields, 1);
 					dlg.textBox_ColumnName.Text = getField(fields, 2);
@@ -454,8 +459,8 @@ namespace ExcelReportData
 					writeListFields(dlg.listBox_FieldNo, fields, 10);
 					return true;
 				}
-				case 35: {
-					edit_OnOffListDlg dlg = new edit_OnOffListDlg();
+				case 35:
+				using ( edit_OnOffListDlg dlg = new edit_OnOffListDlg() ) {
 					fillNameBox(dlg.comboBox_Indetify_Char, nTypePos, fields[0]);
 					dlg.textBox_DI_Tag.Text = getField(fields, 1);
 					readTimeFields(fields, 2, true, ref dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
@@ -474,8 +479,8 @@ namespace ExcelReportData
 					writeListFields(dlg.listBox_FieldNo, fields, 10);
 					return true;
 				}
-				case 44: {
-					edit_EtcAlarmDataDlg dlg = new edit_EtcAlarmDataDlg();
+				case 44:
+				using ( edit_EtcAlarmDataDlg dlg = new edit_EtcAlarmDataDlg() ) {
 					fillNameBox(dlg.comboBox_Data_Type, nTypePos, fields[0]);
 					dlg.textBox_Tag.Text = getField(fields, 1);
 					readTimeFields(fields, 2, true, ref dlg.timeRange, dlg.nUpTimeRange, dlg.nCurrTimeRange);
@@ -502,10 +507,11 @@ namespace ExcelReportData
 		// 종류를 고른다. 취소하면 -1.
 		private static int selectDataType(int nTypePos)
 		{
-			edit_DataTypeSelectDlg dlg = new edit_DataTypeSelectDlg();
-			dlg.nSelectedPos = Math.Max(nTypePos, 0);
-			if ( dlg.ShowDialog() != DialogResult.OK ) return -1;
-			return dlg.nSelectedPos;
+			using ( edit_DataTypeSelectDlg dlg = new edit_DataTypeSelectDlg() ) {
+				dlg.nSelectedPos = Math.Max(nTypePos, 0);
+				if ( dlg.ShowDialog() != DialogResult.OK ) return -1;
+				return dlg.nSelectedPos;
+			}
 		}
 
 		public string insertCellInputCommand(string data)
@@ -570,12 +576,14 @@ namespace ExcelReportData
 
 		public bool oneDataSaveCongirm()
 		{
-			return new write_OneDataChangeConfirmDlg(false).ShowDialog() == DialogResult.OK;
+			using ( write_OneDataChangeConfirmDlg dlg = new write_OneDataChangeConfirmDlg(false) )
+				return dlg.ShowDialog() == DialogResult.OK;
 		}
 
 		public bool totalDataSaveCongirm()
 		{
-			return new write_OneDataChangeConfirmDlg(true).ShowDialog() == DialogResult.OK;
+			using ( write_OneDataChangeConfirmDlg dlg = new write_OneDataChangeConfirmDlg(true) )
+				return dlg.ShowDialog() == DialogResult.OK;
 		}
 
 		public bool showErrorFileDoesNotExist()

@@ -378,22 +378,23 @@ namespace ExcelReportData
 		// 종류를 골라 새 member 를 추가한다. 이름은 종류 이름에 번호를 붙인다.
 		private void button_Add_Click(object sender, System.EventArgs e)
 		{
-			edit_DataTypeSelectDlg dlg = new edit_DataTypeSelectDlg();
-			if ( dlg.ShowDialog() != DialogResult.OK ) return;
-			applyCurrentMember();
-			memberConfigStruct member = new memberConfigStruct();
-			member.sDataTitle = BasicRptTool.getPosFromDataTitle(dlg.nSelectedPos);
-			member.sMainDataTypeBuf = BasicRptTool.getPosFromDataTypeBuf(dlg.nSelectedPos);
-			int no = 1;
-			while ( BasicRptTool.getCurrentMainDataItemCount(memberArr, member.sDataTitle + no) > 0 ) no++;
-			member.dataName = member.sDataTitle + no;
-			member.dsnName = BasicRptTool.DataTypeIsDsnFieldNeed(member.sDataTitle) ? "ex" : "";
-			member.noneDataString = "***";
-			member.sDateColumnName = "DATASAVEDTIME";
-			member.sMilliSecondColumnName = "MILLISECOND";
-			memberArr.Add(member);
-			listBox_Member.Items.Add(getMemberDisplayBuf(member));
-			listBox_Member.SelectedIndex = memberArr.Count - 1;
+			using ( edit_DataTypeSelectDlg dlg = new edit_DataTypeSelectDlg() ) {
+				if ( dlg.ShowDialog() != DialogResult.OK ) return;
+				applyCurrentMember();
+				memberConfigStruct member = new memberConfigStruct();
+				member.sDataTitle = BasicRptTool.getPosFromDataTitle(dlg.nSelectedPos);
+				member.sMainDataTypeBuf = BasicRptTool.getPosFromDataTypeBuf(dlg.nSelectedPos);
+				int no = 1;
+				while ( BasicRptTool.getCurrentMainDataItemCount(memberArr, member.sDataTitle + no) > 0 ) no++;
+				member.dataName = member.sDataTitle + no;
+				member.dsnName = BasicRptTool.DataTypeIsDsnFieldNeed(member.sDataTitle) ? "ex" : "";
+				member.noneDataString = "***";
+				member.sDateColumnName = "DATASAVEDTIME";
+				member.sMilliSecondColumnName = "MILLISECOND";
+				memberArr.Add(member);
+				listBox_Member.Items.Add(getMemberDisplayBuf(member));
+				listBox_Member.SelectedIndex = memberArr.Count - 1;
+			}
 		}
 
 		private void button_Delete_Click(object sender, System.EventArgs e)

@@ -655,6 +655,7 @@ namespace ExcelReportData
          sBuf = coEditTmRangeDlg.makeCurrentTimeRangeBuf(nUpTimeRange[0], nCurrTimeRange[0]);
          sBuf += " ~ ";
          sBuf += coEditTmRangeDlg.makeCurrentTimeRangeBuf(nUpTimeRange[1], nCurrTimeRange[1]);
+         coEditTmRangeDlg.Dispose();
 
          textBox_TimeRangeDisplay.Text = sBuf;
       }
@@ -692,6 +693,7 @@ namespace ExcelReportData
             nCurrTimeRange[1] = coEditTmRangeDlg.nCurrTimeRange[1];
             setTimeRangeBuf();
          }
+         coEditTmRangeDlg.Dispose();
       }
 
       private void button_OK_Click(object sender, System.EventArgs e)
@@ -769,6 +771,7 @@ namespace ExcelReportData
          {
             listBox_FieldNo.Items.Add(coDmtColumnInputDlg.textBox_ColumnName.Text);
          }
+         coDmtColumnInputDlg.Dispose();
       }
 
       private void button_FieldInsert_Click(object sender, System.EventArgs e)
@@ -791,6 +794,7 @@ namespace ExcelReportData
                listBox_FieldNo.Items.Add(coDmtColumnInputDlg.textBox_ColumnName.Text);
 
          }
+         coDmtColumnInputDlg.Dispose();
       }
 
       private void callModifyFunc()
@@ -821,6 +825,7 @@ namespace ExcelReportData
             {
                listBox_FieldNo.Items[nItemIndex] = coDmtColumnInputDlg.textBox_ColumnName.Text;
             }
+            coDmtColumnInputDlg.Dispose();
          }
       }
 

@@ -776,6 +776,7 @@ namespace ExcelReportData
 
 				setTimeRangeBuf();
 			}
+			dlg.Dispose();
 		}
 
 		/// <summary>
@@ -830,6 +831,7 @@ namespace ExcelReportData
 			strInsert = dlg.makeCurrentTimeRangeBuf(nUpTimeRange[0],nCurrTimeRange[0]);
 			strInsert += " ~ ";
 			strInsert += dlg.makeCurrentTimeRangeBuf(nUpTimeRange[1],nCurrTimeRange[1]);
+			dlg.Dispose();
 			textBox_TimeRangeDisplay.Text = strInsert;
 		}
 
@@ -892,6 +894,7 @@ namespace ExcelReportData
 			dlg.ShowDialog();
 			if (dlg.bOkFlag)
 				listBox_FieldNo.Items.Add(dlg.textBox_ColumnName.Text);
+			dlg.Dispose();
 		}
 
 		private void button_FieldInsert_Click(object sender, System.EventArgs e)
@@ -910,6 +913,7 @@ namespace ExcelReportData
 				else
 					listBox_FieldNo.Items.Insert(listBox_FieldNo.SelectedIndex,dlg.textBox_ColumnName.Text);
 			}
+			dlg.Dispose();
 		}
 
 		private void button_FieldDelete_Click(object sender, System.EventArgs e)
@@ -988,6 +992,7 @@ namespace ExcelReportData
 			// bok == OK
 			if (dlg.bOkFlag)
 				listBox_FieldNo.Items[nIndex] = dlg.textBox_ColumnName.Text;
+			dlg.Dispose();
 		}
 
 		private void button_Modify_Click(object sender, System.EventArgs e)

@@ -567,6 +567,7 @@ namespace ExcelReportData
                 s += " ~ ";
                 s += dlg.makeCurrentTimeRangeBuf(this.nUpTimeRange[1], this.nCurrTimeRange[1]);
 			}
+			dlg.Dispose();
 
 			this.textBox_TimeRangeDisplay.Text = s;
 		}
@@ -617,6 +618,7 @@ namespace ExcelReportData
 				this.nCurrTimeRange[1] = dlg.nCurrTimeRange[1];
 				this.setTimeRangeBuf();
             }
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -694,6 +696,7 @@ namespace ExcelReportData
             // nColumnPos; with a count of 10, a position of 12 maps to 2.
             if (dlg.bOkFlag)
                 this.listBox_FieldNo.Items.Add(BasicRptTool.sAlarmColumnName[dlg.nColumnPos % BasicRptTool.nAlarmColumnCount]);
+            dlg.Dispose();
 		}
 
 		private void button_FieldInsert_Click(object sender, System.EventArgs e)
@@ -712,6 +715,7 @@ namespace ExcelReportData
 				else
 					this.listBox_FieldNo.Items.Insert(this.listBox_FieldNo.SelectedIndex, BasicRptTool.sAlarmColumnName[dlg.nColumnPos % BasicRptTool.nAlarmColumnCount]);
 			}
+			dlg.Dispose();
 		}
 
 		private void button_FieldDelete_Click(object sender, System.EventArgs e)

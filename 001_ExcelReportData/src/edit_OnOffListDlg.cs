@@ -347,6 +347,7 @@ namespace ExcelReportData
                 this.nCurrTimeRange[1] = dlg.nCurrTimeRange[1];
                 this.setTimeRangeBuf();
             }
+            dlg.Dispose();
         }
 
         private void button_OK_Click(object sender, System.EventArgs e)
@@ -388,6 +389,7 @@ namespace ExcelReportData
             buf        = dlg.makeCurrentTimeRangeBuf(this.nUpTimeRange[0], this.nCurrTimeRange[0]);
             buf       += " ~ ";
             buf       += dlg.makeCurrentTimeRangeBuf(this.nUpTimeRange[1], this.nCurrTimeRange[1]);
+            dlg.Dispose();
             this.textBox_TimeRangeDisplay.Text = buf;
         }
 
@@ -457,6 +459,7 @@ namespace ExcelReportData
 
                 this.listBox_FieldNo.Items.Add(buf); 
             }
+            dlg.Dispose();
         }
 
         private void button_FieldInsert_Click(object sender, System.EventArgs e)
@@ -488,6 +491,7 @@ namespace ExcelReportData
                     } catch {}
                 }
             }
+            dlg.Dispose();
         }
 
         private void button_FieldDelete_Click(object sender, System.EventArgs e)
@@ -577,6 +581,7 @@ namespace ExcelReportData
                     // Writes to the same index, so the column order is kept.
                     this.listBox_FieldNo.Items[pos] = buf;
                 }
+                dlg.Dispose();
             }
 
         }

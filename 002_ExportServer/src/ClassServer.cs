@@ -27,32 +27,11 @@ namespace ExportServer
         private DateTime dtRecv = DateTime.Now;
 
         void AddSendCode(byte[] btByteArray) {
-            string str1 = "";
-            int count = btByteArray.Length;
-            byte[] os = new byte[count];
-            for (int i = 0; i < count; i++) {
-                byte curr = btByteArray[i];
-                os[i] = curr;
-                string str = string.Format("{0:X2}", curr);
-                str1 = str1 + " " + str;
-            }
-
-            DateTime dtNow = DateTime.Now;
-            dtSend = dtNow;
+            dtSend = DateTime.Now;
         }
 
         public void AddRecvCode(byte[] btByteArray, int n) {
-            string str1 = "";
-            byte[] os = new byte[n];
-            for (int i = 0; i < n; i++) {
-                byte curr = btByteArray[i];
-                os[i] = curr;
-                string str = string.Format("{0:X2}", curr);
-                str1 = str1 + " " + str;
-            }
-
-            DateTime dtNow = DateTime.Now;
-            dtRecv = dtNow;
+            dtRecv = DateTime.Now;
         }
 
     }
@@ -86,8 +65,7 @@ namespace ExportServer
         public void Init() {
             m_Done = false;
             m_bEnded = false;
-            IPAddress local = IPAddress.Parse("0.0.0.0");
-            m_Listener = new TcpListener(local, port);
+            m_Listener = new TcpListener(IPAddress.Any, port);
             threadListener = new Thread(Listener);
             threadListener.Start();
         }
@@ -96,14 +74,14 @@ namespace ExportServer
         {
             m_Done = true;
 
-            //listener connet itself to break loop
-            TcpClient ttstcp = new TcpClient();
+            //listener connects to itself to break loop
+            TcpClient wakeUpClient = new TcpClient();
             try {
-                ttstcp.Connect("127.0.0.1", port);
+                wakeUpClient.Connect(IPAddress.Loopback, port);
             }
             catch {
             }
-            ttstcp.Close();
+            wakeUpClient.Close();
 
 
             while (!m_bEnded)
@@ -150,8 +128,6 @@ namespace ExportServer
 
             Socket s = threadItem.socket;
             try {
-                Thread thisThread = threadItem.thread;
-                Type intType = Type.GetType("System.Int32");
                 //assign a real protocol object from stcp library to do real export work
                 threadItem.obj = DriverList.LoadDriver(protocol);
 
@@ -218,10 +194,10 @@ namespace ExportServer
                     if (SharedTag.GetCurr(item.tag, ref buf))
                         return buf;
                     else
-                        return (int)0;
+                        return 0;
                 }
             }
-            return (int)0;
+            return 0;
         }
 
         private bool SetTagValue(int address, object val) {
@@ -233,15 +209,15 @@ namespace ExportServer
                     if (val.GetType() == typeof(double))
                         return SharedTag.SetCurr(item.tag, (double)val);
                     if (val.GetType() == typeof(float))
-                        return SharedTag.SetCurr(item.tag, (double)(float)val);
+                        return SharedTag.SetCurr(item.tag, (float)val);
                     if (val.GetType() == typeof(int))
-                        return SharedTag.SetCurr(item.tag, (double)(int)val);
+                        return SharedTag.SetCurr(item.tag, (int)val);
                     if (val.GetType() == typeof(uint))
-                        return SharedTag.SetCurr(item.tag, (double)(uint)val);
+                        return SharedTag.SetCurr(item.tag, (uint)val);
                     if (val.GetType() == typeof(long))
-                        return SharedTag.SetCurr(item.tag, (double)(long)val);
+                        return SharedTag.SetCurr(item.tag, (long)val);
                     if (val.GetType() == typeof(ulong))
-                        return SharedTag.SetCurr(item.tag, (double)(ulong)val);
+                        return SharedTag.SetCurr(item.tag, (ulong)val);
                     return false;
                 }
             }
@@ -255,7 +231,7 @@ namespace ExportServer
             string buf = "";
             if (SharedTag.GetCurr(tag, ref buf))
                 return buf;
-            return (int)0;
+            return 0;
         }
 
         private bool SetTagValueByName(string tag, object val) {
@@ -265,15 +241,15 @@ namespace ExportServer
             if (val.GetType() == typeof(double))
                 return SharedTag.SetCurr(tag, (double)val);
             if (val.GetType() == typeof(float))
-                return SharedTag.SetCurr(tag, (double)(float)val);
+                return SharedTag.SetCurr(tag, (float)val);
             if (val.GetType() == typeof(int))
-                return SharedTag.SetCurr(tag, (double)(int)val);
+                return SharedTag.SetCurr(tag, (int)val);
             if (val.GetType() == typeof(uint))
-                return SharedTag.SetCurr(tag, (double)(uint)val);
+                return SharedTag.SetCurr(tag, (uint)val);
             if (val.GetType() == typeof(long))
-                return SharedTag.SetCurr(tag, (double)(long)val);
+                return SharedTag.SetCurr(tag, (long)val);
             if (val.GetType() == typeof(ulong))
-                return SharedTag.SetCurr(tag, (double)(ulong)val);
+                return SharedTag.SetCurr(tag, (ulong)val);
             return false;
         }
     }

@@ -192,7 +192,7 @@ namespace ExcelReportData
 
 		for ( int i=0 ; i<BasicRptTool.data[(int)eMainDataType.DB_DATA].dataTypeMaxCount; i++ )
 		{
-			if ( data == BasicRptTool.data[0].sDataTitle[i] )
+			if ( data == BasicRptTool.data[(int)eMainDataType.DB_DATA].sDataTitle[i] )
 				return true;
 		}
 		return false;
@@ -701,9 +701,9 @@ namespace ExcelReportData
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		TextWriter fr =  new StreamWriter(fs);
+		TextWriter fw =  new StreamWriter(fs);
 
-		fr.WriteLine("{0},{1},{2},", 
+		fw.WriteLine("{0},{1},{2},", 
 			reportConfig.code.nCommandStartDataCode,
 			reportConfig.code.nCommandSeperateCode,
 			reportConfig.code.bAutoConnectionMode);
@@ -711,7 +711,7 @@ namespace ExcelReportData
 		if ( memberArr != null ) {
 			for ( int i=0; i<memberArr.Count; i++ ) {
 				member = (memberConfigStruct)memberArr[i];
-				fr.WriteLine("{0},{1},{2},{3},{4},{5},{6},{7}", 
+				fw.WriteLine("{0},{1},{2},{3},{4},{5},{6},{7}", 
 					member.dataName,
 					member.sDataTitle,
 					member.sMainDataTypeBuf,
@@ -723,7 +723,7 @@ namespace ExcelReportData
 			}
 		}
 		// 파일을 닫는다.
-		fr.Close();
+		fw.Close();
 		fs.Close();
 	}
 
@@ -898,9 +898,9 @@ namespace ExcelReportData
 		// command, so readers must stay within nElementNum.
 		sFieldData[0] = "";
 
-		// The modulo keeps the configured separator index within 0..14, in step with
-		// nSeperateCharCount.
-		cs.SetBlockCode(reportConfig.cStartCode[reportConfig.code.nCommandSeperateCode%15]);
+		// The modulo keeps the configured separator index within the nSeperateCharCount
+		// codes of cStartCode.
+		cs.SetBlockCode(reportConfig.cStartCode[reportConfig.code.nCommandSeperateCode%nSeperateCharCount]);
 		// The first character is the report start code and is skipped. buf must be non-null and
 		// non-empty, because Substring(1) throws on an empty string.
 		cs.Set(buf.Substring(1));
@@ -933,8 +933,8 @@ namespace ExcelReportData
 	public static string dbDataReadValue(ConnectionStringList dsnList, memberConfigStruct member, 
 		int num, int nElementNum, int nColumn, int nRow)
 	{
-		run_DbDataMain pDI = new run_DbDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
-		return pDI.run(dsnList);
+		run_DbDataMain pDB = new run_DbDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
+		return pDB.run(dsnList);
 	}
 
 
@@ -945,7 +945,7 @@ namespace ExcelReportData
 		if ( buf.Length <= 0 )	return 0;
 
 		// Report Flag 가 아니면 리턴한다.
-		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%15] )		return 1;
+		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%nSeperateCharCount] )		return 1;
 
 		// memberArr 이 설정이 없으면 리턴한다.
 		if ( memberArr == null )													return 1;
@@ -955,13 +955,12 @@ namespace ExcelReportData
 		memberConfigStruct	member;
 		int num;
 
-		cs.SetBlockCode(reportConfig.cStartCode[reportConfig.code.nCommandSeperateCode%15]);
+		cs.SetBlockCode(reportConfig.cStartCode[reportConfig.code.nCommandSeperateCode%nSeperateCharCount]);
 		cs.Set(buf.Substring(1));
 		cs.GetString(ref sFieldData[0]);
 
 		// 배열에서 해당 자료를 찾는다.
 		for ( int i=0; i<memberArr.Count; i++ ) {
-			member = new memberConfigStruct();
 			member = (memberConfigStruct)memberArr[i];
 			// memPos is set only on a match. The return value counts the name plus the fields
 			// read, capped at 260. It is 1 when nothing matches or the cell is not a report
@@ -990,8 +989,8 @@ namespace ExcelReportData
 		if ( num == (int)eAnalogDataType.AI_MINLIST ) {
 			// Only AI_MINLIST has its own reader. Every other analog type, the multi-line ones
 			// included, goes to run_AnalogDataMain.
-			run_AnalogMinListData pDI = new run_AnalogMinListData(member, num, nElementNum, nColumn, nRow, sFieldData);
-			return pDI.run();
+			run_AnalogMinListData pAL = new run_AnalogMinListData(member, num, nElementNum, nColumn, nRow, sFieldData);
+			return pAL.run();
 		}
 
 		// 아날로그 데이터
@@ -1006,13 +1005,13 @@ namespace ExcelReportData
 			// ON/OFF 리스트 자료
 			if ( num == (int)eDigitalDataType.ONOFFLIST || num == (int)eDigitalDataType.ONOFFLIST_SUM ||
 				num == (int)eDigitalDataType.MULTI_ONOFFLIST_SUM ) {
-				run_DigitalOnOffListData pDI = new run_DigitalOnOffListData(member, num, nElementNum, nColumn, nRow, sFieldData);
-				return pDI.run();
+				run_DigitalOnOffListData pDL = new run_DigitalOnOffListData(member, num, nElementNum, nColumn, nRow, sFieldData);
+				return pDL.run();
 			}
 
 			// 디지털 DI 순시값
-			run_DigitalDataMain pAI = new run_DigitalDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
-			return pAI.run();
+			run_DigitalDataMain pDM = new run_DigitalDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
+			return pDM.run();
 	}
 
 	// 설정된 자료 이중 기타 데이터만 Update 한다.
@@ -1026,8 +1025,8 @@ namespace ExcelReportData
 				return pAM.run();
 		}
 
-		run_EtcDataMain pAI	= new run_EtcDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
-		return pAI.run();
+		run_EtcDataMain pEM	= new run_EtcDataMain(member, num, nElementNum, nColumn, nRow, sFieldData);
+		return pEM.run();
 	}
 
 
@@ -1035,34 +1034,34 @@ namespace ExcelReportData
 	// 명령어를 읽어들여 문장을 분석한 이후 해당 자료의 결과값을 리턴한다.
 	public static string getMainCellDataValue(ConnectionStringList dsnList, ArrayList memberArr, string buf, int nColumn, int nRow)
 	{
-		int num	= 0;
+		int nElementNum	= 0;
 		int memPos;
 		int nMainType = 0;
 
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref num);
+		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref nElementNum);
 		if ( memPos == -1 || memPos >= memberArr.Count )	return buf;
 
 		memberConfigStruct member = (memberConfigStruct)memberArr[memPos];
-		int loop = getMainDataTypeNum(member.sDataTitle, ref nMainType);
+		int nDataTypeNum = getMainDataTypeNum(member.sDataTitle, ref nMainType);
 		if ( nMainType == -1 )							return buf;
-		if ( loop == -1)								return buf;
+		if ( nDataTypeNum == -1)								return buf;
 
 		switch ( (eMainDataType)nMainType ) {
 			// 1. DB 자료일 경우의 명령어를 분석하여 결과값을 리턴해 준다.
 			case eMainDataType.DB_DATA:
-				return dbDataReadValue(dsnList, member, loop, num, nColumn, nRow);
+				return dbDataReadValue(dsnList, member, nDataTypeNum, nElementNum, nColumn, nRow);
 			// 2. 아나로그 자료일 경우의 명령어를 분석하여 결과값을 리턴해 준다.
 			case eMainDataType.ANALOG:
-				return analogDataReadValue(member, loop, num, nColumn, nRow);
+				return analogDataReadValue(member, nDataTypeNum, nElementNum, nColumn, nRow);
 			// 3. 디지털 자료일 경우의 명령어를 분석하여 결과값을 리턴해 준다.
 			case eMainDataType.DIGITAL:
-				return digitalDataReadValue(member, loop, num, nColumn, nRow);
+				return digitalDataReadValue(member, nDataTypeNum, nElementNum, nColumn, nRow);
 			// 4. 기타 자료일 경우의 명령어를 분석하여 결과값을 리턴해 준다.
 			case eMainDataType.ETC:
-				return etcDataReadValue(member, loop, num, nColumn, nRow);
+				return etcDataReadValue(member, nDataTypeNum, nElementNum, nColumn, nRow);
 		}
 		// This is reached only when nMainType falls outside the four groups.
 		return member.noneDataString;
@@ -1075,32 +1074,32 @@ namespace ExcelReportData
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		int num	= -1;
+		int nElementNum	= -1;
 		int nMainType = 0;
 		int memPos = 0;
-		int loop;
+		int nDataTypeNum;
 
-		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref num);
+		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref nElementNum);
 		if ( memPos == -1 || memPos >= memberArr.Count )	return false;
 
 		memberConfigStruct member = (memberConfigStruct)memberArr[memPos];
-		loop = getMainDataTypeNum(member.sDataTitle, ref nMainType);
+		nDataTypeNum = getMainDataTypeNum(member.sDataTitle, ref nMainType);
 		if ( nMainType == -1 )							return false;
-		if ( loop == -1)								return false;
+		if ( nDataTypeNum == -1)								return false;
 
 		switch ( (eMainDataType)nMainType ) {
 			// 1. DB 자료일 경우의 자료를 쓴다.
 			case eMainDataType.DB_DATA:
-				write_DbDataMain pDM = new write_DbDataMain();
-				return pDM.dbDataWriteValue(dsnList, memberArr, member, loop, num, val, buf, val2);
+				write_DbDataMain pDB = new write_DbDataMain();
+				return pDB.dbDataWriteValue(dsnList, memberArr, member, nDataTypeNum, nElementNum, val, buf, val2);
 			// 2. 아나로그 자료일 경우의 자료를 쓴다.
 			case eMainDataType.ANALOG:
 				write_AnalogDataMain pAM = new write_AnalogDataMain();
-				return pAM.aiDataWriteValue(member, loop, num, val, buf, sFieldData);
+				return pAM.aiDataWriteValue(member, nDataTypeNum, nElementNum, val, buf, sFieldData);
 			// 3. 디지털 자료일 경우의 자료를 쓴다.
 			case eMainDataType.DIGITAL:
-				write_DigitalDataMain pMD = new write_DigitalDataMain();
-				return pMD.diDataWriteValue(member, loop, num, val, buf, val2, sFieldData);
+				write_DigitalDataMain pDM = new write_DigitalDataMain();
+				return pDM.diDataWriteValue(member, nDataTypeNum, nElementNum, val, buf, val2, sFieldData);
 			// 4. 기타 자료는 쓰기를 지원하지 않는다.
 			case eMainDataType.ETC:
 				// Nothing in the ETC group can be written, so false is returned.
@@ -1118,28 +1117,28 @@ namespace ExcelReportData
 		// buf must not be empty, because buf[0] is read before any length check.
 		if ( buf == null ) return eDataLineType.NONE;
 		// Report Flag 가 아니면 리턴한다.
-		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%15] )	return eDataLineType.NONE;
+		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%nSeperateCharCount] )	return eDataLineType.NONE;
 
-		int num				= 0;
+		int nElementNum				= 0;
 		int memPos;
-		int loop			= 0;
+		int nDataTypeNum			= 0;
 		int nMainType		= -1;
 
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref num);
+		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref nElementNum);
 		if ( memPos == -1 || memPos >= memberArr.Count ) return eDataLineType.NONE;
 
 		memberConfigStruct member = (memberConfigStruct)memberArr[memPos];
-		loop = getMainDataTypeNum(member.sDataTitle, ref nMainType);
+		nDataTypeNum = getMainDataTypeNum(member.sDataTitle, ref nMainType);
 		if ( nMainType == -1 )	return eDataLineType.NONE;
-		if ( loop == -1)		return eDataLineType.NONE;
+		if ( nDataTypeNum == -1)		return eDataLineType.NONE;
 
 		switch ( (eMainDataType)nMainType ) {
 			// 1. DB 자료
 			case eMainDataType.DB_DATA:
-				switch ( (eDbDataType)loop ) {
+				switch ( (eDbDataType)nDataTypeNum ) {
 					// DB 관련 멀티
 					case eDbDataType.DB_MULTI_DATA:
 					case eDbDataType.DB_AI_MAXTIME:
@@ -1153,7 +1152,7 @@ namespace ExcelReportData
 						// A query item with at most one field after the name is inserted.
 						// Otherwise field 2 equal to "1" selects insert, and any other value
 						// selects MULTI_LINE; for example, name,q,1 inserts.
-						if ( num <= 2 )	return eDataLineType.MULTI_INSERT_LINE;
+						if ( nElementNum <= 2 )	return eDataLineType.MULTI_INSERT_LINE;
 						try {
 							if ( sFieldData[2] == "1" )
 								return eDataLineType.MULTI_INSERT_LINE;
@@ -1163,7 +1162,7 @@ namespace ExcelReportData
 				break;
 			// 2. 아나로그 자료
 			case eMainDataType.ANALOG:
-				switch ( (eAnalogDataType)loop ) {
+				switch ( (eAnalogDataType)nDataTypeNum ) {
 					// 아날로그 관련 멀티
 					case eAnalogDataType.MULTI_AVE:
 					case eAnalogDataType.MULTI_MAX:
@@ -1181,7 +1180,7 @@ namespace ExcelReportData
 				break;
 			// 3. 디지털 자료
 			case eMainDataType.DIGITAL:
-				switch ( (eDigitalDataType)loop ) {
+				switch ( (eDigitalDataType)nDataTypeNum ) {
 					case eDigitalDataType.MULTI_ONTIME:
 					case eDigitalDataType.MULTI_OFFTIME:
 					case eDigitalDataType.MULTI_ONCOUNT:
@@ -1196,7 +1195,7 @@ namespace ExcelReportData
 				break;
 			// 4. 기타 자료
 			case eMainDataType.ETC:
-				switch ( (eEtcDataType)loop ) {
+				switch ( (eEtcDataType)nDataTypeNum ) {
 					case eEtcDataType.MULTI_ROW_DATE:
 					case eEtcDataType.MULTI_ROW_TIME:
 						return eDataLineType.MULTI_LINE;
@@ -1215,28 +1214,28 @@ namespace ExcelReportData
 	{
 		if ( buf == null ) return 0;
 		// Report Flag 가 아니면 리턴한다.
-		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%15] )	return 0;
+		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%nSeperateCharCount] )	return 0;
 
-		int num				= -1;
+		int nElementNum				= -1;
 		int memPos;
-		int loop;
+		int nDataTypeNum;
 		int nMainType		= -1;
 
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref num);
+		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref nElementNum);
 		if ( memPos == -1 || memPos >= memberArr.Count )	return 0;
 
 		memberConfigStruct member = (memberConfigStruct)memberArr[memPos];
-		loop = getMainDataTypeNum(member.sDataTitle, ref nMainType);
+		nDataTypeNum = getMainDataTypeNum(member.sDataTitle, ref nMainType);
 		if ( nMainType == -1 )									return 0;
-		if ( loop == -1)										return 0;
+		if ( nDataTypeNum == -1)										return 0;
 
 		switch ( (eMainDataType)nMainType ) {
 			// 1. DB 자료
 			case eMainDataType.DB_DATA:
-				eDbDataType dbDataType = (eDbDataType)loop;
+				eDbDataType dbDataType = (eDbDataType)nDataTypeNum;
 				if ( dbDataType != eDbDataType.MULTI_COLUMN_ROW &&
 					dbDataType != eDbDataType.DB_MULTI_DATA &&
 					dbDataType != eDbDataType.DB_AI_MAXTIME &&
@@ -1244,44 +1243,44 @@ namespace ExcelReportData
 					dbDataType != eDbDataType.DB_MULTI_QUERY)
 					return 0;
 					
-				run_DbDataMain pMP = new run_DbDataMain(member, loop, num, 0, 0, sFieldData);
+				run_DbDataMain pDB = new run_DbDataMain(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
 				if ( dbDataType == eDbDataType.MULTI_COLUMN_ROW )
-					return pMP.dbMultiColumnRowDataRead(dsnList);
+					return pDB.dbMultiColumnRowDataRead(dsnList);
 				if ( dbDataType == eDbDataType.DB_MULTI_DATA )
-					return pMP.dbMultiRowDataRead(dsnList);
+					return pDB.dbMultiRowDataRead(dsnList);
 				if ( dbDataType == eDbDataType.DB_MULTI_QUERY )
-					return pMP.dbMultiQueryDataRead(dsnList);
-				return pMP.dbAiMaxMinDataRead(dsnList);
+					return pDB.dbMultiQueryDataRead(dsnList);
+				return pDB.dbAiMaxMinDataRead(dsnList);
 			// 2. 아나로그 자료
 			case eMainDataType.ANALOG:
 				// This is reset first, so a non-multi analog item leaves a column count of 0.
 				nMultiLineFieldCount = 0;
-				eAnalogDataType alarmType = (eAnalogDataType)loop;
-				if ( alarmType != eAnalogDataType.MULTI_AVE &&
-					alarmType != eAnalogDataType.MULTI_MAX &&
-					alarmType != eAnalogDataType.MULTI_MIN &&
-					alarmType != eAnalogDataType.MULTI_SUM &&
-					alarmType != eAnalogDataType.MULTI_MAXSUB &&
-					alarmType != eAnalogDataType.MULTI_MAXSUM &&
-					alarmType != eAnalogDataType.MULTI_MOMENT &&
-					alarmType != eAnalogDataType.AI_MINLIST)
+				eAnalogDataType analogType = (eAnalogDataType)nDataTypeNum;
+				if ( analogType != eAnalogDataType.MULTI_AVE &&
+					analogType != eAnalogDataType.MULTI_MAX &&
+					analogType != eAnalogDataType.MULTI_MIN &&
+					analogType != eAnalogDataType.MULTI_SUM &&
+					analogType != eAnalogDataType.MULTI_MAXSUB &&
+					analogType != eAnalogDataType.MULTI_MAXSUM &&
+					analogType != eAnalogDataType.MULTI_MOMENT &&
+					analogType != eAnalogDataType.AI_MINLIST)
 					return 0;
 
-				if ( alarmType != eAnalogDataType.AI_MINLIST ) {
+				if ( analogType != eAnalogDataType.AI_MINLIST ) {
 					nMultiLineFieldCount = 1;
-					run_AnalogDataMain pAM = new run_AnalogDataMain(member, loop, num, 0, 0, sFieldData);
-					if ( alarmType == eAnalogDataType.MULTI_MOMENT )
+					run_AnalogDataMain pAM = new run_AnalogDataMain(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
+					if ( analogType == eAnalogDataType.MULTI_MOMENT )
 						return pAM.readAiMultiLineMomentData();
 					return pAM.readAiMultiLineData();
 				}
 
 				// 아날로그 기간자료
-				run_AnalogMinListData pAL = new run_AnalogMinListData(member, loop, num, 0, 0, sFieldData);
+				run_AnalogMinListData pAL = new run_AnalogMinListData(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
 				return pAL.getMinListDataColumnRowCount();
 			// 3. 디지털 자료
 			case eMainDataType.DIGITAL:
 				nMultiLineFieldCount = 0;
-				eDigitalDataType digiType = (eDigitalDataType)loop;
+				eDigitalDataType digiType = (eDigitalDataType)nDataTypeNum;
 				if ( digiType != eDigitalDataType.MULTI_ONTIME &&
 					digiType != eDigitalDataType.MULTI_OFFTIME &&
 					digiType != eDigitalDataType.MULTI_ONCOUNT &&
@@ -1293,7 +1292,7 @@ namespace ExcelReportData
 				if ( digiType != eDigitalDataType.ONOFFLIST &&
 					digiType != eDigitalDataType.MULTI_ONOFFLIST_SUM ) {
 					nMultiLineFieldCount = 1;
-					run_DigitalDataMain pDM = new run_DigitalDataMain(member, loop, num, 0, 0, sFieldData);
+					run_DigitalDataMain pDM = new run_DigitalDataMain(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
 					if ( digiType == eDigitalDataType.MULTI_DI_MOMENT )
 						return pDM.readDiMultiLineMomentData();
 					return pDM.readDiMultiLineData();
@@ -1301,11 +1300,11 @@ namespace ExcelReportData
 
 				// ON/OFF 리스트
 				nMultiLineFieldCount = 1;
-				run_DigitalOnOffListData pDL = new run_DigitalOnOffListData(member, loop, num, 0, 0, sFieldData);
+				run_DigitalOnOffListData pDL = new run_DigitalOnOffListData(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
 				return pDL.readOnOffListDataAndRowColumnCount(digiType);
 			// 4. 기타 자료
 			case eMainDataType.ETC:
-				eEtcDataType etcType = (eEtcDataType)loop;
+				eEtcDataType etcType = (eEtcDataType)nDataTypeNum;
 				if ( etcType == eEtcDataType.MULTI_ROW_DATE ||
 					etcType == eEtcDataType.MULTI_ROW_TIME) {
 					int nDataTypeSort = 0;
@@ -1317,7 +1316,7 @@ namespace ExcelReportData
 					nMultiLineFieldCount = 0;
 					// Needs the name plus five fields: the sort type, start and end current
 					// values, and start and end upper values.
-					if ( num < 6 ) return 0;
+					if ( nElementNum < 6 ) return 0;
 
 					if ( sFieldData[1].Length < 2 ) return 0;
 					int nTimeSortType = getReadDataSortType(sFieldData[1], ref nDataTypeSort);
@@ -1338,7 +1337,7 @@ namespace ExcelReportData
 
 				if ( etcType == eEtcDataType.ALARM_DATA) {
 					nMultiLineFieldCount = 1;
-					run_EtcAlarmData pAM	= new run_EtcAlarmData(member, loop, num, 0, 0, sFieldData);
+					run_EtcAlarmData pAM	= new run_EtcAlarmData(member, nDataTypeNum, nElementNum, 0, 0, sFieldData);
 					return pAM.readAlarmDataAndRowColumnCount();
 				}
 				break;
@@ -1477,17 +1476,17 @@ namespace ExcelReportData
 	{
 		// For a cell that is not a command, buf is returned unchanged so the caller can write it
 		// back as it was.
-		int			num				= -1;
+		int			nElementNum				= -1;
 		int			memPos;
 
 		if ( buf == null ) return buf;
 		// Report Flag 가 아니면 리턴한다.
-		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%15] )	return buf;
+		if ( buf[0] != reportConfig.cStartCode[reportConfig.code.nCommandStartDataCode%nSeperateCharCount] )	return buf;
 
 		if ( memberArr == null )
 			memberArr = new ArrayList();
 
-		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref num);
+		memPos = getMatchMemberArrCellDataValue(memberArr, buf, ref nElementNum);
 		if ( memPos == -1 || memPos >= memberArr.Count )	return buf;
 
 		memberConfigStruct member = (memberConfigStruct)memberArr[memPos];

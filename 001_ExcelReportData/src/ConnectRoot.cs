@@ -293,7 +293,7 @@ namespace ExcelReportData
 		{
 			int num = 0;
 			if ( cell == null || cell.Length == 0 ) return -1;
-			if ( cell[0] != BasicRptTool.reportConfig.cStartCode[BasicRptTool.reportConfig.code.nCommandStartDataCode % 15] ) return -1;
+			if ( cell[0] != BasicRptTool.reportConfig.cStartCode[BasicRptTool.reportConfig.code.nCommandStartDataCode % BasicRptTool.nSeperateCharCount] ) return -1;
 			int memPos = BasicRptTool.getMatchMemberArrCellDataValue(memberArr, cell, ref num);
 			if ( memPos < 0 ) return -1;
 			for ( int i=0; i<num; i++ )
@@ -304,8 +304,8 @@ namespace ExcelReportData
 		private static string makeCommand(List<string> fields)
 		{
 			char[] code = BasicRptTool.reportConfig.cStartCode;
-			return code[BasicRptTool.reportConfig.code.nCommandStartDataCode % 15] +
-				string.Join(code[BasicRptTool.reportConfig.code.nCommandSeperateCode % 15].ToString(), fields.ToArray());
+			return code[BasicRptTool.reportConfig.code.nCommandStartDataCode % BasicRptTool.nSeperateCharCount] +
+				string.Join(code[BasicRptTool.reportConfig.code.nCommandSeperateCode % BasicRptTool.nSeperateCharCount].ToString(), fields.ToArray());
 		}
 
 		// 명령어의 시간 필드 (단일: sort,curr,up  범위: sort,startCurr,endCurr,startUp,endUp) 를 시간 범위 창 값으로 읽는다.

@@ -240,7 +240,7 @@ namespace ExcelReportData
             // 
             resources.ApplyResources(this.button1, "button1");
             this.button1.Name = "button1";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button1.Click += new System.EventHandler(this.button_Modify_Click);
             // 
             // button_FieldDelete
             // 
@@ -589,7 +589,7 @@ namespace ExcelReportData
         /// <summary>
         /// Same edit action as double-clicking the list.
         /// </summary>
-        private void button1_Click(object sender, System.EventArgs e)
+        private void button_Modify_Click(object sender, System.EventArgs e)
         {
             this.modifyCurrentListBox();
         }

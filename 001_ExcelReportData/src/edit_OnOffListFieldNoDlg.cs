@@ -245,7 +245,7 @@ namespace ExcelReportData
 			this.radioButton_addSaveItem.Text = resources.GetString("radioButton_addSaveItem.Text");
 			this.radioButton_addSaveItem.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("radioButton_addSaveItem.TextAlign")));
 			this.radioButton_addSaveItem.Visible = ((bool)(resources.GetObject("radioButton_addSaveItem.Visible")));
-			this.radioButton_addSaveItem.CheckedChanged += new System.EventHandler(this.radioButton_Priority_CheckedChanged);
+			this.radioButton_addSaveItem.CheckedChanged += new System.EventHandler(this.radioButton_addSaveItem_CheckedChanged);
 			// 
 			// radioButton_operationTime
 			// 
@@ -445,7 +445,7 @@ namespace ExcelReportData
 		/// 優先保存ファイル用エリアを使用する/使用しないの切り替え処理
 		/// </summary>
 
-		private void radioButton_Priority_CheckedChanged(object sender, System.EventArgs e)
+		private void radioButton_addSaveItem_CheckedChanged(object sender, System.EventArgs e)
 		{
 			bAddItemCheck = radioButton_addSaveItem.Checked;
 			EnableDisableItem();
